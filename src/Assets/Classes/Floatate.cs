@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable] //means that the class can be physically serialized, so if you want to store it as an asset or something
 public partial class Floatate : MonoBehaviour
 {
+    public float bobSpeed, bobHeight, bobOffset, PrimaryRot, SecondaryRot, TertiaryRot;
+    private float bottom;
     public Floatate()
     { //zero-parameter constructor, sets the defaults for if the inspector does not override these
         bobSpeed = 3.0f;
