@@ -29,13 +29,11 @@ public partial class Floatate : MonoBehaviour
         this.transform.Rotate((new Vector3(SecondaryRot, 0, 0) * Time.deltaTime), Space.World);
         this.transform.Rotate((new Vector3(0, 0, TertiaryRot) * Time.deltaTime), Space.World);
         //rotates the item around 3 axis - every frame, Time.deltaTime is the time since last frame
-        float x1;
         float x = Mathf.Cos((Time.time + bobOffset) * bobSpeed);
         float r = ((x + 1) / 2) * bobHeight;
         //basically just a cosine function, offset according to settings, and with the range set between 0 and bobHeight (that's what the + 1 and /2 are for)
         Vector3 v = this.transform.position;
-        x1 = bottom + r;//bottom being the y position
-        v.y = x1;
+        v.y = bottom + r;//bottom being the y position
         this.transform.position = v;
         //sets the y position on the current position
         return;
